@@ -66,8 +66,8 @@ namespace isumodmnt.Host
          bool bAfterContext = hooks.PerformTask_After_Context(sControlID, sEventName, "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker);
          bool bBeforeService = hooks.PerformTask_Before_ExecuteService(sControlID, sEventName, "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker);
          bool bServiceStart = hooks.ExecuteService_Start(ref sServiceName);
-         // This host has no application server: the service between the two hooks counts as done.
-         bool bServiceResult = true;
+         // This host has no application server: the service counts as done when ExecuteService_Start lets it go ahead.
+         bool bServiceResult = bServiceStart;
          Console.WriteLine("ExecuteService {0}: Start={1} End={2}", sServiceName, bServiceStart, hooks.ExecuteService_End(ref sServiceName));
          bool bAfterService = hooks.PerformTask_After_ExecuteService(sControlID, sEventName, "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult);
          bool bEnd = hooks.PerformTask_End(sControlID, sEventName, "", out sTargetURL, ref htContextItems, ref ISMContext, ref ISManager, ref IMsg, ref IHandler, ref IDBroker, ref bServiceResult);

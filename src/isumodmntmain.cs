@@ -1772,7 +1772,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : PreProcess1()", "ILBO0011", e.Message);
+		                              FillMessageObject("isumodmntmain : PreProcess2()", "ILBO0012", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -1792,7 +1792,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : PreProcess1()", "ILBO0011", e.Message);
+		                              FillMessageObject("isumodmntmain : PreProcess2()", "ILBO0012", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -1965,7 +1965,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : PreProcess1()", "ILBO0011", e.Message);
+		                              FillMessageObject("isumodmntmain : PreProcess3()", "ILBO0013", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -1986,7 +1986,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : PreProcess1()", "ILBO0011", e.Message);
+		                              FillMessageObject("isumodmntmain : PreProcess3()", "ILBO0013", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
