@@ -407,12 +407,11 @@ namespace isumodmnt_
       /// </summary>
       public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
       {
-        Ramco.VW.RT.Web.Controls.IControl cmn_ctrl = null;
         try
 
          {
          
-         return cmn_ctrl;
+         return null;
          }
            catch (System.Exception e)
 
@@ -516,11 +515,10 @@ namespace isumodmnt_
         /// </summary>
         public string GetDataItem(string sLinkID, string sDataItemName, long nInstance )
       {
-            string sValue = "";
             try
              {
             
-            return sValue;
+            return "";
            }
               catch (System.Exception e)
 
@@ -540,12 +538,11 @@ namespace isumodmnt_
       /// </summary>
       public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance,ref System.Collections.Generic.Dictionary<string, object> htContextItems )
       {
-        string sValue = "";
         try
 
         {
 
-          return sValue;
+          return "";
         }
           catch (System.Exception e)
 
@@ -563,12 +560,11 @@ namespace isumodmnt_
        }
        public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance,ref System.Collections.Hashtable htContextItems )
       {
-        string sValue = "";
         try
 
         {
 
-          return sValue;
+          return "";
         }
           catch (System.Exception e)
 
@@ -587,14 +583,13 @@ namespace isumodmnt_
 
       public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance,ref System.Collections.Generic.Dictionary<string, object> htContextItems )
       { 
-        string sValue = "";
         try
 
         {
 
             
 
-            return sValue;
+            return "";
          }
           catch (System.Exception e)
 
@@ -612,14 +607,13 @@ namespace isumodmnt_
 
       public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance,ref System.Collections.Hashtable htContextItems )
       { 
-         string sValue = "";
         try
 
         {
 
           
 
-            return sValue;
+            return "";
         }
           catch (System.Exception e)
 
@@ -636,13 +630,12 @@ namespace isumodmnt_
        }
       public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance,ref System.Collections.Generic.Dictionary<string, object> htContextItems,ref System.Exception exx )
       { 
-         string sValue = "";
         try
 
         {
 
           
-            return sValue;
+            return "";
         }
           catch (System.Exception e)
 
@@ -660,13 +653,12 @@ namespace isumodmnt_
 
       public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance,ref System.Collections.Hashtable htContextItems,ref System.Exception exx )
       { 
-         string sValue = "";
         try
 
         {
 
           
-            return sValue;
+            return "";
         }
           catch (System.Exception e)
 
@@ -692,10 +684,9 @@ namespace isumodmnt_
       public long GetDataItemInstances(string sLinkID, string sDataItemName )
       {
 
-          long nInstances = 1;
           try
           {
-             return nInstances;
+             return 1;
          }
             catch (System.Exception e)
               {
@@ -709,15 +700,14 @@ namespace isumodmnt_
       }
 
       /// <summary>
-      /// The count starts at 1, so an unchanged hook never reports zero instances.
+      /// Returns 1, so an unchanged hook never reports zero instances.
       /// </summary>
       public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName,ref System.Collections.Generic.Dictionary<string, object> htContextItems )
       {
-          long nInstances = 1;
           try
           {
 
-             return nInstances;
+             return 1;
          }
             catch (System.Exception e)
               {
@@ -732,11 +722,10 @@ namespace isumodmnt_
     
       public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName,ref System.Collections.Hashtable htContextItems )
       {
-          long nInstances = 1;
           try
           {
 
-             return nInstances;
+             return 1;
          }
             catch (System.Exception e)
               {
@@ -751,11 +740,10 @@ namespace isumodmnt_
 
       public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName,ref System.Collections.Generic.Dictionary<string, object> htContextItems )
       {
-          long nInstances = 1;
           try
           {
 
-             return nInstances;
+             return 1;
          }
             catch (System.Exception e)
               {
@@ -769,11 +757,10 @@ namespace isumodmnt_
 
       public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName,ref System.Collections.Hashtable htContextItems )
       {
-          long nInstances = 1;
           try
           {
 
-             return nInstances;
+             return 1;
          }
             catch (System.Exception e)
               {
@@ -786,11 +773,10 @@ namespace isumodmnt_
 
       public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName,ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception exx )
       {
-          long nInstances = 1;
           try
           {
 
-             return nInstances;
+             return 1;
          }
             catch (System.Exception e)
               {
@@ -804,11 +790,10 @@ namespace isumodmnt_
 
       public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName,ref System.Collections.Hashtable htContextItems, ref System.Exception exx )
       {
-          long nInstances = 1;
           try
           {
 
-             return nInstances;
+             return 1;
          }
             catch (System.Exception e)
               {
@@ -968,11 +953,10 @@ namespace isumodmnt_
         /// </summary>
         public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
        {
-          Ramco.VW.RT.Web.Controls.IGlobalVariable cmn_var = null;
           try
 
          {
-         return cmn_var;
+         return null;
          }
          catch (System.Exception e)
 
@@ -989,13 +973,12 @@ namespace isumodmnt_
 
       public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable,ref System.Collections.Generic.Dictionary<string, object> htContextItems  )
        {
-          Ramco.VW.RT.Web.Controls.IGlobalVariable cmn_var = null;
 
           try
 
          {
 
-          return cmn_var;
+          return null;
           }
          catch (System.Exception e)
 
@@ -1011,13 +994,12 @@ namespace isumodmnt_
 
       public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable,ref System.Collections.Hashtable htContextItems  )
        {
-          Ramco.VW.RT.Web.Controls.IGlobalVariable cmn_var = null;
 
           try
 
          {
 
-          return cmn_var;
+          return null;
           }
          catch (System.Exception e)
 
