@@ -417,7 +417,7 @@ namespace isumodmnt_
 
                        {
 
-                                 FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + @sControlID + "\")", "ILBO0004", e.Message);
+                                 FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
 
                                throw new System.Exception (e.Message, e);
           }
@@ -435,7 +435,7 @@ namespace isumodmnt_
         }
         catch (System.Exception e)
         {
-          FillMessageObject("isumodmntmain : GetControl(sControlID = \"" + @sControlID + "\")", "ILBO0004", e.Message);
+          FillMessageObject("isumodmntmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
           throw new System.Exception (e.Message, e);
         }
       }
@@ -448,7 +448,7 @@ namespace isumodmnt_
         }
         catch (System.Exception e)
         {
-          FillMessageObject("isumodmntmain : GetControl(sControlID = \"" + @sControlID + "\")", "ILBO0004", e.Message);
+          FillMessageObject("isumodmntmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
           throw new System.Exception (e.Message, e);
         }
       }
@@ -461,7 +461,7 @@ namespace isumodmnt_
         }
         catch (System.Exception e)
         {
-          FillMessageObject("isumodmntmain : GetControl(sControlID = \"" + @sControlID + "\")", "ILBO0004", e.Message);
+          FillMessageObject("isumodmntmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
           throw new System.Exception (e.Message, e);
         }
       }
@@ -474,7 +474,7 @@ namespace isumodmnt_
         }
         catch (System.Exception e)
         {
-          FillMessageObject("isumodmntmain : GetControl(sControlID = \"" + @sControlID + "\")", "ILBO0004", e.Message);
+          FillMessageObject("isumodmntmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
           throw new System.Exception (e.Message, e);
         }
       }
@@ -487,7 +487,7 @@ namespace isumodmnt_
         }
         catch (System.Exception e)
         {
-          FillMessageObject("isumodmntmain : GetControl(sControlID = \"" + @sControlID + "\")", "ILBO0004", e.Message);
+          FillMessageObject("isumodmntmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
           throw new System.Exception (e.Message, e);
         }
       }
@@ -500,7 +500,7 @@ namespace isumodmnt_
         }
         catch (System.Exception e)
         {
-          FillMessageObject("isumodmntmain : GetControl(sControlID = \"" + @sControlID + "\")", "ILBO0004", e.Message);
+          FillMessageObject("isumodmntmain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
           throw new System.Exception (e.Message, e);
         }
       }
@@ -524,7 +524,7 @@ namespace isumodmnt_
 
                           {
 
-                              FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                              FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 
                              throw new System.Exception (e.Message, e);
 
@@ -548,7 +548,7 @@ namespace isumodmnt_
 
             {
 
-                          FillMessageObject("isumodmntmain : GetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                          FillMessageObject("isumodmntmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 
                           throw new System.Exception (e.Message, e);
 
@@ -570,7 +570,7 @@ namespace isumodmnt_
 
             {
 
-                          FillMessageObject("isumodmntmain : GetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                          FillMessageObject("isumodmntmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 
                           throw new System.Exception (e.Message, e);
 
@@ -595,7 +595,7 @@ namespace isumodmnt_
 
             {
 
-                              FillMessageObject("isumodmntmain : GetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                              FillMessageObject("isumodmntmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 
                               throw new System.Exception (e.Message, e);
 
@@ -619,7 +619,7 @@ namespace isumodmnt_
 
             {
 
-                             FillMessageObject("isumodmntmain : GetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                             FillMessageObject("isumodmntmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 
                               throw new System.Exception (e.Message, e);
 
@@ -641,7 +641,7 @@ namespace isumodmnt_
 
             {
 
-                              FillMessageObject("isumodmntmain : GetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                              FillMessageObject("isumodmntmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 
                               throw new System.Exception (e.Message, e);
 
@@ -664,7 +664,7 @@ namespace isumodmnt_
 
             {
 
-                              FillMessageObject("isumodmntmain : GetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
+                              FillMessageObject("isumodmntmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
 
                               throw new System.Exception (e.Message, e);
 
@@ -690,7 +690,7 @@ namespace isumodmnt_
          }
             catch (System.Exception e)
               {
-                                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\")", "ILBO0006", e.Message);
+                                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
 
                               throw new System.Exception(e.Message, e);
 
@@ -711,7 +711,7 @@ namespace isumodmnt_
          }
             catch (System.Exception e)
               {
-                FillMessageObject("isumodmntmain : GetDataItemInstances(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\")", "ILBO0006", e.Message);
+                FillMessageObject("isumodmntmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
 
               throw new System.Exception (e.Message, e);
                     }  
@@ -729,7 +729,7 @@ namespace isumodmnt_
          }
             catch (System.Exception e)
               {
-                FillMessageObject("isumodmntmain : GetDataItemInstances(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\")", "ILBO0006", e.Message);
+                FillMessageObject("isumodmntmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
 
               throw new System.Exception (e.Message, e);
                     }  
@@ -747,7 +747,7 @@ namespace isumodmnt_
          }
             catch (System.Exception e)
               {
-                FillMessageObject("isumodmntmain : GetDataItemInstances(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\")", "ILBO0006", e.Message);
+                FillMessageObject("isumodmntmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
               throw new System.Exception (e.Message, e);
                     }  
      
@@ -764,7 +764,7 @@ namespace isumodmnt_
          }
             catch (System.Exception e)
               {
-                FillMessageObject("isumodmntmain : GetDataItemInstances(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\")", "ILBO0006", e.Message);
+                FillMessageObject("isumodmntmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
               throw new System.Exception (e.Message, e);
                     }  
       
@@ -780,7 +780,7 @@ namespace isumodmnt_
          }
             catch (System.Exception e)
               {
-                FillMessageObject("isumodmntmain : GetDataItemInstances(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\")", "ILBO0006", e.Message);
+                FillMessageObject("isumodmntmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
               throw new System.Exception (e.Message, e);
                     }  
   
@@ -797,7 +797,7 @@ namespace isumodmnt_
          }
             catch (System.Exception e)
               {
-                FillMessageObject("isumodmntmain : GetDataItemInstances(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\")", "ILBO0006", e.Message);
+                FillMessageObject("isumodmntmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
               throw new System.Exception (e.Message, e);
                     }  
 
@@ -819,7 +819,7 @@ namespace isumodmnt_
                 
                       // The message includes sValue as it was given. A null value prints as an
                       // empty string in the concatenation.
-                      FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + @sValue + "\")", "ILBO0007", e.Message);
+                      FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                       throw new System.Exception (e.Message, e);
                     }  
 
@@ -840,7 +840,7 @@ namespace isumodmnt_
 
             {
 
-                FillMessageObject("isumodmntmain : SetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + @sValue + "\")", "ILBO0007", e.Message);
+                FillMessageObject("isumodmntmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 
                 throw new System.Exception (e.Message, e);  
 
@@ -859,7 +859,7 @@ namespace isumodmnt_
 
             {
 
-                FillMessageObject("isumodmntmain : SetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + @sValue + "\")", "ILBO0007", e.Message);
+                FillMessageObject("isumodmntmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 
                 throw new System.Exception (e.Message, e);  
 
@@ -880,7 +880,7 @@ namespace isumodmnt_
 
             {
 
-                FillMessageObject("isumodmntmain : SetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + @sValue + "\")", "ILBO0007", e.Message);
+                FillMessageObject("isumodmntmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 
                 throw new System.Exception (e.Message, e);
           }
@@ -900,7 +900,7 @@ namespace isumodmnt_
 
             {
 
-                FillMessageObject("isumodmntmain : SetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + @sValue + "\")", "ILBO0007", e.Message);
+                FillMessageObject("isumodmntmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 
                 throw new System.Exception (e.Message, e);
           }
@@ -919,7 +919,7 @@ namespace isumodmnt_
 
             {
 
-                FillMessageObject("isumodmntmain : SetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + @sValue + "\")", "ILBO0007", e.Message);
+                FillMessageObject("isumodmntmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 
                 throw new System.Exception (e.Message, e);
           }
@@ -938,7 +938,7 @@ namespace isumodmnt_
 
             {
 
-                FillMessageObject("isumodmntmain : SetDataItem(sLinkID = \"" + @sLinkID + "\", sDataItemName = \"" + @sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + @sValue + "\")", "ILBO0007", e.Message);
+                FillMessageObject("isumodmntmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
 
                 throw new System.Exception (e.Message, e);
           }
@@ -962,7 +962,7 @@ namespace isumodmnt_
 
              {
 
-                            FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + @sVariable + "\")", "ILBO0008", e.Message);
+                            FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
 
                           throw new System.Exception (e.Message, e);
 
@@ -984,7 +984,7 @@ namespace isumodmnt_
 
              {
 
-                            FillMessageObject("isumodmntmain : GetVariable(sVariable = \"" + @sVariable + "\")", "ILBO0008", e.Message);
+                            FillMessageObject("isumodmntmain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
 
                           throw new System.Exception (e.Message, e);
 
@@ -1005,7 +1005,7 @@ namespace isumodmnt_
 
              {
 
-                            FillMessageObject("isumodmntmain : GetVariable(sVariable = \"" + @sVariable + "\")", "ILBO0008", e.Message);
+                            FillMessageObject("isumodmntmain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
 
                           throw new System.Exception (e.Message, e);
 
@@ -1352,7 +1352,7 @@ namespace isumodmnt_
 
             {
 
-                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 
                 throw new System.Exception (e.Message, e);
 
@@ -1369,7 +1369,7 @@ namespace isumodmnt_
 
             {
 
-                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 
                 throw new System.Exception (e.Message, e);
 
@@ -1387,7 +1387,7 @@ namespace isumodmnt_
 
             {
 
-                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 
                 throw new System.Exception (e.Message, e);
 
@@ -1408,7 +1408,7 @@ namespace isumodmnt_
 
             {
 
-                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 
                throw new System.Exception (e.Message, e);
 
@@ -1427,7 +1427,7 @@ namespace isumodmnt_
 
             {
 
-                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 
                throw new System.Exception (e.Message, e);
 
@@ -1447,7 +1447,7 @@ namespace isumodmnt_
 
             {
 
-                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 
                throw new System.Exception (e.Message, e);
 
@@ -1468,7 +1468,7 @@ namespace isumodmnt_
 
             {
 
-                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 
                throw new System.Exception (e.Message, e);
 
@@ -1487,7 +1487,7 @@ namespace isumodmnt_
 
             {
 
-                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 
                 throw new System.Exception (e.Message, e);
 
@@ -1506,7 +1506,7 @@ namespace isumodmnt_
 
             {
 
-                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo =\"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
+                FillMessageObject("isumodmntmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
 
                 throw new System.Exception (e.Message, e);
 
@@ -2079,7 +2079,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + @sContextName + "\")", "ILBO0014", e.Message);
+		                              FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -2103,7 +2103,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : GetContextValue(sContextName = \"" + @sContextName + "\")", "ILBO0014", e.Message);
+		                              FillMessageObject("isumodmntmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -2124,7 +2124,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : GetContextValue(sContextName = \"" + @sContextName + "\")", "ILBO0014", e.Message);
+		                              FillMessageObject("isumodmntmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -2145,7 +2145,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : GetContextValue(sContextName = \"" + @sContextName + "\")", "ILBO0014", e.Message);
+		                              FillMessageObject("isumodmntmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -2166,7 +2166,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : GetContextValue(sContextName = \"" + @sContextName + "\")", "ILBO0014", e.Message);
+		                              FillMessageObject("isumodmntmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -2187,7 +2187,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : GetContextValue(sContextName = \"" + @sContextName + "\")", "ILBO0014", e.Message);
+		                              FillMessageObject("isumodmntmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -2208,7 +2208,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : GetContextValue(sContextName = \"" + @sContextName + "\")", "ILBO0014", e.Message);
+		                              FillMessageObject("isumodmntmain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -2235,7 +2235,7 @@ namespace isumodmnt_
 	            	{
 
 	                	// A null sContextValue prints as an empty string in the concatenation.
-	                	FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + @sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+	                	FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 
 	                	throw new System.Exception (e.Message, e);
 
@@ -2257,7 +2257,7 @@ namespace isumodmnt_
 
 		            {
 
-		                FillMessageObject("isumodmntmain : SetContextValue(sContextName = \"" + @sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+		                FillMessageObject("isumodmntmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 
 		                throw new System.Exception (e.Message, e);
 
@@ -2275,7 +2275,7 @@ namespace isumodmnt_
 
 		            {
 
-		                FillMessageObject("isumodmntmain : SetContextValue(sContextName = \"" + @sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+		                FillMessageObject("isumodmntmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 
 		                throw new System.Exception (e.Message, e);
 
@@ -2293,7 +2293,7 @@ namespace isumodmnt_
 
 		            {
 
-		                FillMessageObject("isumodmntmain : SetContextValue(sContextName = \"" + @sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+		                FillMessageObject("isumodmntmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 
 		                throw new System.Exception (e.Message, e);
 
@@ -2311,7 +2311,7 @@ namespace isumodmnt_
 
 		            {
 
-		                FillMessageObject("isumodmntmain : SetContextValue(sContextName = \"" + @sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+		                FillMessageObject("isumodmntmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 
 		                throw new System.Exception (e.Message, e);
 
@@ -2330,7 +2330,7 @@ namespace isumodmnt_
 
 		            {
 
-		                FillMessageObject("isumodmntmain : SetContextValue(sContextName = \"" + @sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+		                FillMessageObject("isumodmntmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 
 		                throw new System.Exception (e.Message, e);
 
@@ -2349,7 +2349,7 @@ namespace isumodmnt_
 
 		            {
 
-		                FillMessageObject("isumodmntmain : SetContextValue(sContextName = \"" + @sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
+		                FillMessageObject("isumodmntmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
 
 		                throw new System.Exception (e.Message, e);
 
@@ -2374,7 +2374,7 @@ namespace isumodmnt_
 
 		            {
 
-		                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+		                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 
 		                throw new System.Exception (e.Message, e);
 
@@ -2391,7 +2391,7 @@ namespace isumodmnt_
 
 		            {
 
-		                FillMessageObject("isumodmntmain : GetScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+		                FillMessageObject("isumodmntmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 
 		                throw new System.Exception (e.Message, e);
 
@@ -2409,7 +2409,7 @@ namespace isumodmnt_
 
 		            {
 
-		                FillMessageObject("isumodmntmain : GetScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+		                FillMessageObject("isumodmntmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 
 		                throw new System.Exception (e.Message, e);
 
@@ -2427,7 +2427,7 @@ namespace isumodmnt_
 
 		            {
 
-		                FillMessageObject("isumodmntmain : GetScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+		                FillMessageObject("isumodmntmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 
 		                throw new System.Exception (e.Message, e);
 
@@ -2445,7 +2445,7 @@ namespace isumodmnt_
 
 		            {
 
-		                FillMessageObject("isumodmntmain : GetScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+		                FillMessageObject("isumodmntmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 
 		                throw new System.Exception (e.Message, e);
 
@@ -2464,7 +2464,7 @@ namespace isumodmnt_
 
 		            {
 
-		                FillMessageObject("isumodmntmain : GetScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+		                FillMessageObject("isumodmntmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 
 		                throw new System.Exception (e.Message, e);
 
@@ -2483,7 +2483,7 @@ namespace isumodmnt_
 
 		            {
 
-		                FillMessageObject("isumodmntmain : GetScreenData(sTabName = \"" + @sTabName + "\", nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
+		                FillMessageObject("isumodmntmain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
 
 		                throw new System.Exception (e.Message, e);
 
@@ -2509,7 +2509,7 @@ namespace isumodmnt_
 
 		            {
 
-					 FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + @sTabName + "\", sTaskName = \"" + @sTaskName + "\",  nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
+					 FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 					 
 		                throw new System.Exception (e.Message, e);
 
@@ -2530,7 +2530,7 @@ namespace isumodmnt_
 		          catch (System.Exception e)
 
 		            {
-					FillMessageObject("isumodmntmain : GetTaskData(sTabName = \"" + @sTabName + "\", sTaskName = \"" + @sTaskName + "\",  nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
+					FillMessageObject("isumodmntmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 					
 		                throw new System.Exception (e.Message, e);
 
@@ -2548,7 +2548,7 @@ namespace isumodmnt_
 
 		            {
 
-					FillMessageObject("isumodmntmain : GetTaskData(sTabName = \"" + @sTabName + "\", sTaskName = \"" + @sTaskName + "\",  nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
+					FillMessageObject("isumodmntmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 					
 		                throw new System.Exception (e.Message, e);
 
@@ -2567,7 +2567,7 @@ namespace isumodmnt_
 
 		            {
 
-					FillMessageObject("isumodmntmain : GetTaskData(sTabName = \"" + @sTabName + "\", sTaskName = \"" + @sTaskName + "\",  nodeScreenInfo = \"" + @nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
+					FillMessageObject("isumodmntmain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
 					
 		                throw new System.Exception (e.Message, e);
 
@@ -2593,7 +2593,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + @sTabName + "\")", "ILBO0018", e.Message);
+		                              FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -2616,7 +2616,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : GetDisplayURL(sTabName = \"" + @sTabName + "\")", "ILBO0018", e.Message);
+		                              FillMessageObject("isumodmntmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -2639,7 +2639,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : GetDisplayURL(sTabName = \"" + @sTabName + "\")", "ILBO0018", e.Message);
+		                              FillMessageObject("isumodmntmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -2660,7 +2660,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : GetDisplayURL(sTabName = \"" + @sTabName + "\")", "ILBO0018", e.Message);
+		                              FillMessageObject("isumodmntmain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -2687,7 +2687,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : ExecuteService(sServiceName = \"" + @sServiceName + "\")", "ILBO0019", e.Message);
+		                              FillMessageObject("isumodmntmain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -2708,7 +2708,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : ExecuteService(sServiceName = \"" + @sServiceName + "\")", "ILBO0019", e.Message);
+		                              FillMessageObject("isumodmntmain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
@@ -2732,7 +2732,7 @@ namespace isumodmnt_
 
 		             {
 
-		                              FillMessageObject("isumodmntmain : ExecuteService(sServiceName = \"" + @sServiceName + "\")", "ILBO0019", e.Message);
+		                              FillMessageObject("isumodmntmain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
 
 		                             throw new System.Exception (e.Message, e);
 
